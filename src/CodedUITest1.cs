@@ -24,6 +24,24 @@ namespace TestProject1
             this.UIMap.DoInstall();
         }
 
+        /// <summary>
+        /// Sets playback up before each test.
+        /// </summary>
+        [TestInitialize]
+        public void MyTestInitialize()
+        {
+            InstallManager.Init();
+        }
+
+        /// <summary>
+        /// Tears playback down after each test.
+        /// </summary>
+        [TestCleanup]
+        public void MyTestCleanup()
+        {
+            InstallManager.Cleanup();
+        }
+
         private TestContext testContextInstance;
 
         /// <summary>
