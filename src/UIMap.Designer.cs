@@ -30,8 +30,7 @@ namespace TestProject1
             #endregion
 
             // Start application
-            string app = "c:\\share\\npp.5.9.6.Installer.exe";
-            ApplicationUnderTest appu = ApplicationUnderTest.Launch(app);
+            ApplicationUnderTest.Launch("c:\\share\\npp.5.9.6.Installer.exe");
 
             // Click 'OK' button
             Mouse.Click(uIOKButton, new Point(40, 10));
